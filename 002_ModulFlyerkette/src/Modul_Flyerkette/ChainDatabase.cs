@@ -37,6 +37,19 @@ namespace Modul_Flyerkette
 			}
 		}
 		/// <summary>
+		/// Fills the grid from the chain table Ketten.csv in the program's own folder, read through
+		/// the Jet text driver.
+		/// </summary>
+		private void CreateOleDbConnection()
+		{
+			OleDbConnection connection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + AppDomain.CurrentDomain.BaseDirectory + ";Extended Properties=\"text;HDR=Yes;FMT=Delimited\"");
+			OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM [Ketten.csv]", connection);
+			System.Data.DataTable table = new System.Data.DataTable();
+			adapter.Fill(table);
+			this.bindingSource1.DataSource = table;
+			this.dataGridView1.DataSource = this.bindingSource1;
+		}
+		/// <summary>
 		/// This sets Module1.ke, jn, kd and ks from a fixed table of FL and LH/BL chain names.
 		/// Matching is exact and case-sensitive. A name not in the table, including the empty
 		/// string that Convert.ToString returns for a null cell, leaves all four values as they
