@@ -625,8 +625,7 @@ namespace Modul_Flyerkette
 		}
 		/// <summary>
 		/// This is a second table for LL and AL names, with the same four targets and the same
-		/// rule: an unmatched name changes nothing. The click handlers call it only when ke is
-		/// still below 1 after SelectChain.
+		/// rule: an unmatched name changes nothing. The click handlers call it after SelectChain.
 		/// </summary>
 		public void SelectChain2(string ChainName)
 		{
@@ -1213,23 +1212,16 @@ namespace Modul_Flyerkette
 			// picked chain's name even when neither table knows it.
 			GlobalClass.K_Name = Convert.ToString(dataGridView1.Rows[i].Cells["Kettenname"].Value);
 			SelectChain(GlobalClass.K_Name);
-			// A value of ke below 1 is taken to mean SelectChain found no match. That is true only
-			// if ke was below 1 before this pick, because a failed lookup keeps whatever an
-			// earlier selection left there.
-			if (Module1.ke < 1)
-			{
-				// An LL or AL name reaches this call and sets the four values. A name in neither
-				// table leaves them unchanged.
-				SelectChain2(GlobalClass.K_Name);
-			}
+			// The two tables hold different names, so only one of the calls sets the four values.
+			// A name in neither table leaves them unchanged.
+			SelectChain2(GlobalClass.K_Name);
 			// Pitch and outer width come from the grid row, not the code tables. The column names
 			// must match the data source headers exactly, including the units and the "ß"
 			// character. Otherwise the cell lookup throws.
 			Module1.jw = Convert.ToDouble(dataGridView1.Rows[i].Cells["Teilung (mm)"].Value);
 			Module1.jk = Convert.ToDouble(dataGridView1.Rows[i].Cells["Breite Außen (mm)"].Value);
-			// DialogResult is set on the button at click time, so Close ends ShowDialog with OK.
-			// Later clicks reuse the property already set.
-			button1.DialogResult = System.Windows.Forms.DialogResult.OK;
+			// The form's own DialogResult ends ShowDialog with OK.
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			Close();
 		}
 
@@ -1250,15 +1242,11 @@ namespace Modul_Flyerkette
 			int i = dataGridView1.SelectedRows[0].Index;
 			GlobalClass.K_Name = Convert.ToString(dataGridView1.Rows[i].Cells["Kettenname"].Value);
 			SelectChain(GlobalClass.K_Name);
-			if (Module1.ke < 1)
-			{
-				SelectChain2(GlobalClass.K_Name);
-			}
+			SelectChain2(GlobalClass.K_Name);
 			Module1.jw = Convert.ToDouble(dataGridView1.Rows[i].Cells["Teilung (mm)"].Value);
 			Module1.jk = Convert.ToDouble(dataGridView1.Rows[i].Cells["Breite Außen (mm)"].Value);
-			// OK is set through button1 so a double-click closes the dialog with the same result
-			// as pressing OK.
-			button1.DialogResult = System.Windows.Forms.DialogResult.OK;
+			// A double-click closes the dialog with the same result as pressing OK.
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			Close();
 		}
 	}
