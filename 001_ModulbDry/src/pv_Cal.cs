@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Global;
 
@@ -879,23 +880,40 @@ namespace Modul_bDry
 			this.Close();
 		}
      
+		// The form asks for a comma as decimal separator, whatever the machine's culture.
+		private static readonly CultureInfo commaCulture = new CultureInfo("de-DE");
+
 		private void btBerechnen_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
+            // Only the chain types in the list have constants; another name would be calculated
+            // with the previous chain's values.
+            if (!cbKettentyp.Items.Contains(cbKettentyp.Text))
+            {
+                MessageBox.Show(this, "Please choose a chain type from the list.", Text);
+                return;
+            }
             GlobalClass.K_Name = cbKettentyp.Text;
-            // This must run before myCalc, which reads the chain constants from Module1. A name
-            // that matches no branch leaves the previous chain's values in place.
+            // This must run before myCalc, which reads the chain constants from Module1.
             SelectChain(GlobalClass.K_Name);            // Kettentyp auswählen, die Berechnungsstärken werden dabei mitbestimmt
 
 			// Lesen der Texteingaben
-			Module1.ko = Convert.ToDouble(tbpvZugkraft.Text);
-			Module1.kh = Convert.ToDouble(tbpvKGeschw.Text);
-			// Tooth and link counts are parsed as integers, so text with decimals throws here.
-			Module1.kg = Convert.ToInt32(tbpvZaehneTR.Text);
-			Module1.jt = Convert.ToInt32(tbpvZaehneGTR.Text);
-			Module1.jd = Convert.ToInt32(tbpvGlieder.Text);
-			Module1.ky = Convert.ToDouble(tbpvAnTemp.Text);
-			Module1.jj = Convert.ToDouble(tbpvATemp.Text);
-			Module1.lc = Convert.ToDouble(tbpvSchmierung.Text);
+			try
+			{
+				Module1.ko = Convert.ToDouble(tbpvZugkraft.Text, commaCulture);
+				Module1.kh = Convert.ToDouble(tbpvKGeschw.Text, commaCulture);
+				// Tooth and link counts are parsed as integers, so text with decimals is refused.
+				Module1.kg = Convert.ToInt32(tbpvZaehneTR.Text);
+				Module1.jt = Convert.ToInt32(tbpvZaehneGTR.Text);
+				Module1.jd = Convert.ToInt32(tbpvGlieder.Text);
+				Module1.ky = Convert.ToDouble(tbpvAnTemp.Text, commaCulture);
+				Module1.jj = Convert.ToDouble(tbpvATemp.Text, commaCulture);
+				Module1.lc = Convert.ToDouble(tbpvSchmierung.Text, commaCulture);
+			}
+			catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+			{
+				MessageBox.Show(this, "Please enter a number in every field, and whole numbers for teeth and links.", Text);
+				return;
+			}
 
 			 // myRefresh only formats the Module1 values, so it has to follow myCalc.
 			 myCalc();
