@@ -68,4 +68,26 @@ public class ChainDatabaseTests
         Assert.Equal(DialogResult.Cancel, Pick("AL322", "button2"));
         AssertChain("LH0822/BL422", 12.7, 10.41, 12, 5.09, 22200, 0.2036);
     }
+
+    [Fact]
+    public void SelectChain_GivesLH2444TheStrengthOfItsSizes44Variant()
+    {
+        using (ChainDatabase dialog = new ChainDatabase())
+        {
+            dialog.SelectChain("LH2444/BL1244");
+            Assert.Equal(2.7962, Module1.ks);
+        }
+    }
+
+    [Fact]
+    public void ChainData_OkWithNoRow_ConfirmsNothingAndStaysOpen()
+    {
+        using (ChainData dialog = new ChainData())
+        {
+            dialog.Show();
+            ((Button)dialog.Controls.Find("button1", true)[0]).PerformClick();
+            Assert.Equal(DialogResult.None, dialog.DialogResult);
+            Assert.True(dialog.Visible);
+        }
+    }
 }

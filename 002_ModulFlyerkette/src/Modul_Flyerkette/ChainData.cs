@@ -68,16 +68,20 @@ namespace Modul_Flyerkette {
         }
 
         private void button1_Click(object sender, EventArgs e) {
-            // Requires a selected row; with none, SelectedRows[0] throws.
+            // Confirms only a selected row; with none, the dialog stays open.
+            if (dataGridView1.SelectedRows.Count == 0)
+                return;
             int row = dataGridView1.SelectedRows[0].Index;
             DialogResult = DialogResult.OK;
             Close();
         }
 
         /// <summary>
-        /// Also fires for header cells, so a header double-click confirms too.
+        /// Also fires for header cells, whose row index is -1; those confirm nothing.
         /// </summary>
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
+            if (e.RowIndex < 0)
+                return;
             DialogResult = DialogResult.OK;
             Close();
         }

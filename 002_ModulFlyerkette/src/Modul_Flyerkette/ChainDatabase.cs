@@ -452,7 +452,7 @@ namespace Modul_Flyerkette
 				Module1.ke = 36.2;
 				Module1.jn = 12.71;
 				Module1.kd = 302500;
-				Module1.ks = 2.09715;
+				Module1.ks = 2.7962;
 			}
 			else if (ChainName == "LH2446/BL1246")
 			{
