@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Global;
@@ -79,15 +80,19 @@ public class ChainDatabaseTests
         }
     }
 
-    [Fact]
-    public void ChainData_OkWithNoRow_ConfirmsNothingAndStaysOpen()
+    [Theory]
+    [InlineData(typeof(ChainData))]
+    [InlineData(typeof(ChainDatabase))]
+    public void Ok_WithNoRowSelected_ConfirmsNothingAndStaysOpen(Type picker)
     {
-        using (ChainData dialog = new ChainData())
+        using (Form dialog = (Form)Activator.CreateInstance(picker))
         {
             dialog.Show();
+            ((DataGridView)dialog.Controls.Find("dataGridView1", true)[0]).ClearSelection();
             ((Button)dialog.Controls.Find("button1", true)[0]).PerformClick();
             Assert.Equal(DialogResult.None, dialog.DialogResult);
             Assert.True(dialog.Visible);
+            Assert.Null(GlobalClass.K_Name);
         }
     }
 }

@@ -1205,8 +1205,12 @@ namespace Modul_Flyerkette
 		/// </summary>
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			// This relies on a row being selected. MultiSelect is false and selection is full-row,
-			// so SelectedRows holds at most one row and index 0 is that row.
+			// MultiSelect is false and selection is full-row, so SelectedRows holds at most one row
+			// and index 0 is that row. With none (a Ctrl+click deselects it), nothing is picked.
+			if (dataGridView1.SelectedRows.Count == 0)
+			{
+				return;
+			}
 			int i = dataGridView1.SelectedRows[0].Index;
 			// The name is stored globally before the lookup, so the rest of the program sees the
 			// picked chain's name even when neither table knows it.
