@@ -806,8 +806,6 @@ namespace Modul_bDry
 		/// </summary>
 		private  void myCalc()
 		{
-			 double      d, E;
-
 			// kg is cast to Double so the angle keeps its fraction. For example, 20 teeth gives
 			// 18°.
 			Module1.jp = 360/((Double) Module1.kg);                                                                  // Einstellwinkel bei eingriffiger Kette
@@ -818,7 +816,7 @@ namespace Modul_bDry
 			Module1.kb = ((Module1.kh * 60000) / (Module1.la / System.Math.Sin(180/((Double) Module1.kg)*Math.PI/180) * Math.PI));                     // Drehzahl des Kettenrades
 			// Links passing the sprocket per second divided by the link count jd. For example, 20
 			// · 235.2 / (100 · 60) ≈ 0.784 rev/s.
-			Module1.jr = (((Double) Module1.kg) * Module1.kb) / (Module1.jd * 60);                                    // Anzahl der Kettenumläufe Gelenk / Sek.
+			Module1.jr = (Module1.kg * Module1.kb) / (Module1.jd * 60);                                    // Anzahl der Kettenumläufe Gelenk / Sek.
 			// Bush circumference times jp/360, counted twice per revolution, times jr, converted
 			// from mm to m/s. With km = 4.52, jp = 18 and jr = 0.784, this gives about 0.00111
 			// m/s, which is why it is shown with four decimals.
@@ -833,13 +831,11 @@ namespace Modul_bDry
 			Module1.ka = Module1.ky - Module1.jj;                                                                // Temperaturdiffenrenz
 			// ld scales linearly with both ka and lc. On the form, lc is 1 for dry running and 1.3
 			// for initially lubricated chains.
-			Module1.ld = ((((Module1.ja * 1.5707963267948966 * Module1.ka) / (Module1.jq * Module1.jn)) + ((Module1.ka * 6.069557006735481) / (Module1.jc * Module1.jn * 2))) / 1000) * Module1.lc; // zulässiger pv-Wert
-			// d pairs with kt and E pairs with ku in the (1 − ν²) terms of the Hertz formula
+			Module1.ld = ((((Module1.ja * (Math.PI / 2) * Module1.ka) / (Module1.jq * Module1.jn)) + ((Module1.ka * 6.069557006735481) / (Module1.jc * Module1.jn * 2))) / 1000) * Module1.lc; // zulässiger pv-Wert
+			// jl pairs with ku and kd pairs with kt in the (1 − ν²) terms of the Hertz formula
 			// below.
-			d = Module1.kd;
-			E = Module1.jl;
 			// Hertz Pressung
-			Module1.iz = Math.Pow(((Module1.ku * 2 * Module1.kt) / ((1 - (E * E)) * Module1.ku + (1 - (d * d)) * Module1.kt) * Module1.ko / (Module1.jz * Module1.ke / (Module1.jz + Module1.ke) * 2 * Math.PI * Module1.jc)), 0.5);
+			Module1.iz = Math.Pow(((Module1.ku * 2 * Module1.kt) / ((1 - (Module1.jl * Module1.jl)) * Module1.ku + (1 - (Module1.kd * Module1.kd)) * Module1.kt) * Module1.ko / (Module1.jz * Module1.ke / (Module1.jz + Module1.ke) * 2 * Math.PI * Module1.jc)), 0.5);
 			// The allowed stress falls 0.5 N/mm² per °C of application temperature. For example,
 			// ky = 80 gives 80 N/mm².
 			Module1.kz = 120 - Module1.ky * 0.5;                                                                   // Hertz Pressung zulässig
@@ -973,7 +969,7 @@ namespace Modul_bDry
                 // container throws.
                 try
                 {
-                    rs();
+                    DisposeComponents();
                 }
                 finally
                 {
@@ -990,12 +986,11 @@ namespace Modul_bDry
         /// Releases the designer component container. It may be null when no components were
         /// created.
         /// </summary>
-        private void rs()
+        private void DisposeComponents()
         {
-            System.ComponentModel.IContainer container = components;
-            if (container != null)
+            if (components != null)
             {
-                container.Dispose();
+                components.Dispose();
             }
         }
 

@@ -71,7 +71,6 @@ namespace Modul_Flyerkette {
             // Confirms only a selected row; with none, the dialog stays open.
             if (dataGridView1.SelectedRows.Count == 0)
                 return;
-            int row = dataGridView1.SelectedRows[0].Index;
             DialogResult = DialogResult.OK;
             Close();
         }
